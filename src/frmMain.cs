@@ -402,8 +402,10 @@ namespace GeneticAlgorithmSimulation
                 {
                     if (ct != null)
                     {
-                        // Delete the city that we clicked on
+                        // Delete the city that we clicked on, and rebuild the population for
+                        // the new city count
                         network.cities.Remove(ct);
+                        network.Initialize();
                     }
                     else
                     {

@@ -1,0 +1,126 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+using GeneticAlgorithmForTravelingSalesmanProblem;
+using Xunit;
+using static GeneticAlgorithmSimulation.Tests.FormAccess;
+
+namespace GeneticAlgorithmSimulation.Tests
+{
+    public class TravelingSalesmanTests
+    {
+        static frmMain OpenTSP()
+        {
+            var form = NewMain();
+            form.Show();
+            Call(form, "btnTSP_Click", null, EventArgs.Empty);
+            return form;
+        }
+
+        /// <summary>Moves the mouse to the point and presses the button there, as a user does.</summary>
+        static void Click(frmMain form, Point p, MouseButtons button)
+        {
+            Call(form, "fpDrawing_MouseMove", null, new MouseEventArgs(MouseButtons.None, 0, p.X, p.Y, 0));
+            Call(form, "fpDrawing_MouseDown", null, new MouseEventArgs(button, 1, p.X, p.Y, 0));
+        }
+
+        static Point[] Circle(int count)
+        {
+            return Enumerable.Range(0, count).Select(i => new Point(
+                (int)(300 + 100 * Math.Cos(2 * Math.PI * i / count)),
+                (int)(150 + 100 * Math.Sin(2 * Math.PI * i / count)))).ToArray();
+        }
+
+        static int Perimeter(Point[] points)
+        {
+            return points.Select((p, i) => points[(i + 1) % points.Length])
+                .Zip(points, (q, p) => (int)Math.Round(Math.Sqrt(Math.Pow(p.X - q.X, 2) + Math.Pow(p.Y - q.Y, 2)))).Sum();
+        }
+
+        static string Status(frmMain form)
+        {
+            return Field<KryptonLabel>(form, "txtStatus").Text;
+        }
+
+        [Fact]
+        public void SolveFindsThePerimeterOfCitiesOnACircleAndStopStopsARun()
+        {
+            using (var form = OpenTSP())
+            {
+                var cities = Circle(8);
+                foreach (var p in cities)
+                {
+                    Click(form, p, MouseButtons.Left);
+                }
+                var btnSolve = Field<KryptonButton>(form, "btnSolve");
+
+                Call(form, "btnSolve_Click", null, EventArgs.Empty);
+                Assert.Equal("Durdur", btnSolve.Text);
+                var run = form.SolveThread;
+                Call(form, "btnSolve_Click", null, EventArgs.Empty);
+                Assert.True(run.Join(5000));
+                Assert.Equal("Çöz", btnSolve.Text);
+
+                Call(form, "btnSolve_Click", null, EventArgs.Empty);
+                form.SolveThread.Join();
+
+                Assert.StartsWith("Durum: Çözüldü. En iyi çözüm = " + Perimeter(cities) + ".", Status(form));
+                Assert.Equal("Çöz", btnSolve.Text);
+            }
+        }
+
+        [Fact]
+        public void DeletingOrDraggingACityKeepsTheMapListAndNextStepWorking()
+        {
+            using (var form = OpenTSP())
+            {
+                var cities = Circle(8);
+                foreach (var p in cities)
+                {
+                    Click(form, p, MouseButtons.Left);
+                }
+                Click(form, cities[3], MouseButtons.Left);
+                Click(form, cities[5], MouseButtons.Right);
+                Call(form, "fpDrawing_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 500, 40, 0));
+                Call(form, "fpDrawing_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 500, 40, 0));
+                var network = Field<TravelingSalesmanSolution>(form, "network");
+                Assert.Equal(7, network.cities.Count);
+                Assert.Contains(network.cities, c => c.x == 500 && c.y == 40);
+
+                using (var bitmap = new Bitmap(891, 187))
+                using (var g = Graphics.FromImage(bitmap))
+                {
+                    Call(form, "fpDrawing_Paint", null, new PaintEventArgs(g, new Rectangle(0, 0, 891, 187)));
+                }
+                for (int i = 0; i < 200; i++)
+                {
+                    Call(form, "btnNext_Click", null, EventArgs.Empty);
+                }
+
+                Assert.Matches(@"^Durum: Jenerasyonu Çöz\. En iyi çözüm = \d+\.$", Status(form));
+                var rows = Field<ListView>(form, "lstRoutes").Items;
+                Assert.Equal(100, rows.Count);
+                Assert.Equal(7, rows[0].SubItems[2].Text.Split(',').Distinct().Count());
+            }
+        }
+
+        [Fact]
+        public void PopulationBoxRaisesSmallValuesAndKeepsTheOldOneOnBadText()
+        {
+            using (var form = OpenTSP())
+            {
+                var network = Field<TravelingSalesmanSolution>(form, "network");
+                var box = Field<TextBox>(form, "txtPopulationSize");
+
+                box.Text = "5";
+                Assert.Equal(20, network.iPopulationSize);
+                Assert.Equal(20, network.lstEntities.Count);
+
+                box.Text = "abc";
+                Assert.Equal(20, network.iPopulationSize);
+            }
+        }
+    }
+}
