@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace GeneticAlgorithmForTravelingSalesmanProblem
 {
@@ -110,17 +111,18 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
         /// </summary>
         public void ReproducePopulation()
         {
-            List<Route> parents = new List<Route>(lstEntities);
+            List<Route> parents = lstEntities;
             foreach (Route r in parents)
             {
                 r.MeasureDistance(iDistances, iMaxTrip);
             }
-            parents.Sort((a, b) => b.dFitness.CompareTo(a.dFitness));
 
             int iOffspring = (int)Math.Round(iPopulationSize * dReplacementRate);
             int iNew = (int)Math.Round(iPopulationSize * dNewEntities);
-            int iKept = Math.Min(parents.Count, Math.Max(0, iPopulationSize - iOffspring - iNew));
-            List<Route> next = parents.GetRange(0, iKept);
+            // Not List.Sort: "Durdur" aborts this thread, and an abort inside List.Sort comes out
+            // as an InvalidOperationException that ends the program.
+            List<Route> next = parents.OrderByDescending(r => r.dFitness)
+                .Take(iPopulationSize - iOffspring - iNew).ToList();
             for (int i = 0; i < iNew && next.Count < iPopulationSize; i++)
             {
                 next.Add(RandomRoute());
