@@ -26,11 +26,17 @@ namespace GeneticAlgorithmSimulation.Tests
             Call(form, "fpDrawing_MouseDown", null, new MouseEventArgs(button, 1, p.X, p.Y, 0));
         }
 
-        static Point[] Circle(int count)
+        /// <summary>Places cities on a circle with left clicks on the map.</summary>
+        static Point[] PlaceCities(frmMain form, int count)
         {
-            return Enumerable.Range(0, count).Select(i => new Point(
+            var cities = Enumerable.Range(0, count).Select(i => new Point(
                 (int)(300 + 100 * Math.Cos(2 * Math.PI * i / count)),
                 (int)(150 + 100 * Math.Sin(2 * Math.PI * i / count)))).ToArray();
+            foreach (var p in cities)
+            {
+                Click(form, p, MouseButtons.Left);
+            }
+            return cities;
         }
 
         static int Perimeter(Point[] points)
@@ -49,11 +55,7 @@ namespace GeneticAlgorithmSimulation.Tests
         {
             using (var form = OpenTSP())
             {
-                var cities = Circle(8);
-                foreach (var p in cities)
-                {
-                    Click(form, p, MouseButtons.Left);
-                }
+                var cities = PlaceCities(form, 8);
                 var btnSolve = Field<KryptonButton>(form, "btnSolve");
 
                 Call(form, "btnSolve_Click", null, EventArgs.Empty);
@@ -76,11 +78,7 @@ namespace GeneticAlgorithmSimulation.Tests
         {
             using (var form = OpenTSP())
             {
-                var cities = Circle(8);
-                foreach (var p in cities)
-                {
-                    Click(form, p, MouseButtons.Left);
-                }
+                var cities = PlaceCities(form, 8);
                 Click(form, cities[3], MouseButtons.Left);
                 Click(form, cities[5], MouseButtons.Right);
                 Call(form, "fpDrawing_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 500, 40, 0));
