@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 namespace GeneticAlgorithmForTravelingSalesmanProblem
 {
@@ -26,7 +27,8 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
         /// <summary>A bound that no tour exceeds, so quality stays positive.</summary>
         public int iMaxTrip;
 
-        Random rnd = new Random();
+        // One generator per thread: the form's Initialize and the solver thread draw at once.
+        ThreadLocal<Random> rnd = new ThreadLocal<Random>(() => new Random());
 
         public TravelingSalesmanSolution()
         {
@@ -57,17 +59,23 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
             iDistances = distances;
         }
 
-        /// <summary>A new population of random tours over the current cities.</summary>
+        /// <summary>
+        /// A new population of random tours over the current cities. The form calls this while the
+        /// solver thread runs, so it holds the lock that ReproducePopulation reads and publishes under.
+        /// </summary>
         public void Initialize()
         {
-            SetDistances();
-            iEntitySize = cities.Count;
-            List<Route> entities = new List<Route>();
-            for (int i = 0; i < iPopulationSize; i++)
+            lock (this)
             {
-                entities.Add(RandomRoute());
+                SetDistances();
+                iEntitySize = cities.Count;
+                List<Route> entities = new List<Route>();
+                for (int i = 0; i < iPopulationSize; i++)
+                {
+                    entities.Add(RandomRoute());
+                }
+                lstEntities = entities;
             }
-            lstEntities = entities;
         }
 
         Route RandomRoute()
@@ -79,7 +87,7 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
             }
             for (int i = contents.Length - 1; i > 0; i--)
             {
-                Swap(contents, i, rnd.Next(i + 1));
+                Swap(contents, i, rnd.Value.Next(i + 1));
             }
             Route r = new Route(contents);
             r.MeasureDistance(iDistances, iMaxTrip);
@@ -107,14 +115,24 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
         /// <summary>
         /// One generation: the best routes survive, dReplacementRate of the population is replaced
         /// by offspring of tournament-selected parents (order crossover with dBuddingRate, swap
-        /// mutation with dMutationRate) and dNewEntities of it by fresh random routes.
+        /// mutation with dMutationRate) and dNewEntities of it by fresh random routes. It works on
+        /// one snapshot of the population and distances, and is dropped if Initialize rebuilt the
+        /// population meanwhile.
         /// </summary>
         public void ReproducePopulation()
         {
-            List<Route> parents = lstEntities;
+            List<Route> parents;
+            int[,] distances;
+            int iMax;
+            lock (this)
+            {
+                parents = lstEntities;
+                distances = iDistances;
+                iMax = iMaxTrip;
+            }
             foreach (Route r in parents)
             {
-                r.MeasureDistance(iDistances, iMaxTrip);
+                r.MeasureDistance(distances, iMax);
             }
 
             int iOffspring = (int)Math.Round(iPopulationSize * dReplacementRate);
@@ -131,25 +149,31 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
             {
                 Route mother = Select(parents);
                 Route father = Select(parents);
-                int[] child = rnd.NextDouble() < dBuddingRate
+                int[] child = rnd.Value.NextDouble() < dBuddingRate
                     ? Crossover(mother.contents, father.contents)
                     : (int[])mother.contents.Clone();
-                if (child.Length > 1 && rnd.NextDouble() < dMutationRate)
+                if (child.Length > 1 && rnd.Value.NextDouble() < dMutationRate)
                 {
-                    Swap(child, rnd.Next(child.Length), rnd.Next(child.Length));
+                    Swap(child, rnd.Value.Next(child.Length), rnd.Value.Next(child.Length));
                 }
                 Route r = new Route(child);
-                r.MeasureDistance(iDistances, iMaxTrip);
+                r.MeasureDistance(distances, iMax);
                 next.Add(r);
             }
-            lstEntities = next;
+            lock (this)
+            {
+                if (lstEntities == parents)
+                {
+                    lstEntities = next;
+                }
+            }
         }
 
         /// <summary>Tournament of two: the fitter of two random routes.</summary>
         Route Select(List<Route> entities)
         {
-            Route a = entities[rnd.Next(entities.Count)];
-            Route b = entities[rnd.Next(entities.Count)];
+            Route a = entities[rnd.Value.Next(entities.Count)];
+            Route b = entities[rnd.Value.Next(entities.Count)];
             return a.dFitness >= b.dFitness ? a : b;
         }
 
@@ -165,8 +189,8 @@ namespace GeneticAlgorithmForTravelingSalesmanProblem
             {
                 return child;
             }
-            int start = rnd.Next(n);
-            int end = rnd.Next(start, n);
+            int start = rnd.Value.Next(n);
+            int end = rnd.Value.Next(start, n);
             bool[] used = new bool[n];
             for (int i = start; i <= end; i++)
             {

@@ -198,8 +198,8 @@ namespace GeneticAlgorithmSimulation
         }
         private void frmMain_Load(object sender, EventArgs e)
         {
-            // SolveFull runs on a worker thread and writes txtStatus and btnSolve directly. With
-            // this check on, those writes throw InvalidOperationException under the debugger.
+            // SolveFull runs on a worker thread and writes txtStatus and btnSolve through
+            // BeginInvoke, on the UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
             var filePath = Path.GetDirectoryName(Application.ExecutablePath) + "\\Data\\Giris.htm";
             wbContent.Url = new System.Uri(filePath);
@@ -339,6 +339,7 @@ namespace GeneticAlgorithmSimulation
                     p.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDotDot;
                     p.Width = 4;
                     g.DrawLine(p, (int)c1.x, (int)c1.y, (int)c2.x, (int)c2.y);
+                    p.Dispose();
                     if (dist < fsCount)
                     {
                         fsCount -= dist;
@@ -351,8 +352,13 @@ namespace GeneticAlgorithmSimulation
             {
                 // The 16 px circle is offset by 8 so it is centred on the city point.
                 g.FillEllipse(Brushes.Green, (int)(c.x - 8), (int)(c.y - 8), 16, 16);
-                g.DrawEllipse(new Pen(Brushes.White, 2), (int)(c.x - 8), (int)(c.y - 8), 16, 16);
+                Pen pen = new Pen(Brushes.White, 2);
+                g.DrawEllipse(pen, (int)(c.x - 8), (int)(c.y - 8), 16, 16);
+                pen.Dispose();
             }
+            ctFont.Dispose();
+            formatter.Dispose();
+            fillBrush.Dispose();
 
         }
         #endregion
@@ -611,43 +617,54 @@ namespace GeneticAlgorithmSimulation
                 int iCurrentSecond = DateTime.Now.Minute * 60 + DateTime.Now.Second;
                 if (iCurrentSecond != lastSecond)
                 {
-                    // Calculate average
-                    double dAverage = 0;
-                    for (int i = 0; i < network.lstEntities.Count; i++)
+                    // The form rebuilds the population under the same lock, in Initialize.
+                    lock (network)
                     {
-                        dAverage = dAverage + ((Route)network.lstEntities[i]).dFitness;
-                    }
-                    // The sum covers every entity's dFitness, so this is the population mean.
-                    dAverage /= network.lstEntities.Count;
+                        // Calculate average
+                        double dAverage = 0;
+                        for (int i = 0; i < network.lstEntities.Count; i++)
+                        {
+                            dAverage = dAverage + ((Route)network.lstEntities[i]).dFitness;
+                        }
+                        // The sum covers every entity's dFitness, so this is the population mean.
+                        dAverage /= network.lstEntities.Count;
 
-                    Route r = this.network.FindBestRoute();
-                    if (r.TotalDistance(network.iDistances) < best)
-                    {
-                        best = r.TotalDistance(network.iDistances);
-                        j = 0;
+                        Route r = this.network.FindBestRoute();
+                        if (r.TotalDistance(network.iDistances) < best)
+                        {
+                            best = r.TotalDistance(network.iDistances);
+                            j = 0;
+                        }
+                        // Controls are written on the UI thread, which owns them.
+                        string sStatus = "Durum: Çözülüyor. En iyi çözüm = " +
+                            r.TotalDistance(network.iDistances) + ". Ortalama kalite = "
+                            + dAverage.ToString("#.###")
+                            + ".Çevrim sayısı = " + iLoop + ".";
+                        this.BeginInvoke((MethodInvoker)delegate
+                        {
+                            this.txtStatus.Text = sStatus;
+                            this.txtStatus.Refresh();
+                        });
+                        lastSecond = iCurrentSecond;
                     }
-                    this.txtStatus.Text = "Durum: Çözülüyor. En iyi çözüm = " +
-                        r.TotalDistance(network.iDistances) + ". Ortalama kalite = "
-                        + dAverage.ToString("#.###")
-                        + ".Çevrim sayısı = " + iLoop + ".";
-
-                    this.txtStatus.Refresh();
-                    lastSecond = iCurrentSecond;
                 }
                 iLoop++;
             }
-            Route best1 = this.network.FindBestRoute();
-            this.txtStatus.Text = "Durum: Çözüldü. En iyi çözüm = " +
-                        best1.TotalDistance(network.iDistances) +
-                "." + " Çevrim sayısı = " + iLoop + ".";
-            this.txtStatus.Refresh();
-            this.btnSolve.Text = "Çöz";
-            this.btnSolve.Refresh();
+            this.BeginInvoke((MethodInvoker)delegate
+            {
+                Route best1 = this.network.FindBestRoute();
+                this.txtStatus.Text = "Durum: Çözüldü. En iyi çözüm = " +
+                            best1.TotalDistance(network.iDistances) +
+                    "." + " Çevrim sayısı = " + iLoop + ".";
+                this.txtStatus.Refresh();
+                this.btnSolve.Text = "Çöz";
+                this.btnSolve.Refresh();
+            });
         }
 
         private void btnSolve_Click(object sender, EventArgs e)
         {
-            if (SolveThread == null)
+            if (SolveThread == null || !SolveThread.IsAlive)
             {
                 // The solver runs off the UI thread so the form keeps painting. The timers redraw
                 // the map and list while it runs.

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using GeneticAlgorithmForTravelingSalesmanProblem;
@@ -57,6 +58,8 @@ namespace GeneticAlgorithmSimulation.Tests
             {
                 var cities = PlaceCities(form, 8);
                 var btnSolve = Field<KryptonButton>(form, "btnSolve");
+                var writers = new System.Collections.Generic.HashSet<int>();
+                Field<KryptonLabel>(form, "txtStatus").TextChanged += (s, e) => writers.Add(Thread.CurrentThread.ManagedThreadId);
 
                 Call(form, "btnSolve_Click", null, EventArgs.Empty);
                 Assert.Equal("Durdur", btnSolve.Text);
@@ -67,9 +70,34 @@ namespace GeneticAlgorithmSimulation.Tests
 
                 Call(form, "btnSolve_Click", null, EventArgs.Empty);
                 form.SolveThread.Join();
+                Application.DoEvents();
 
+                Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, writers);
                 Assert.StartsWith("Durum: Çözüldü. En iyi çözüm = " + Perimeter(cities) + ".", Status(form));
                 Assert.Equal("Çöz", btnSolve.Text);
+            }
+        }
+
+        [Fact]
+        public void AddingAndDeletingCitiesWhileSolveRunsKeepsEveryRouteOverAllCities()
+        {
+            using (var form = OpenTSP())
+            {
+                var cities = PlaceCities(form, 8);
+                var network = Field<TravelingSalesmanSolution>(form, "network");
+                Call(form, "btnSolve_Click", null, EventArgs.Empty);
+                var run = form.SolveThread;
+                for (int i = 0; i < 10; i++)
+                {
+                    Click(form, new Point(100 + 20 * i, 30), MouseButtons.Left);
+                    Thread.Sleep(5);
+                    Click(form, cities[i % 8], MouseButtons.Left);
+                    Click(form, cities[i % 8], MouseButtons.Left);
+                    Thread.Sleep(5);
+                    Assert.All(network.lstEntities, r => Assert.Equal(network.cities.Count, r.contents.Length));
+                }
+                form.Close();
+                Assert.True(run.Join(5000));
             }
         }
 
