@@ -277,7 +277,7 @@ namespace GeneticAlgorithmSimulation
             Graphics g = e.Graphics;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
-            SolidBrush fillBrush = new SolidBrush(Color.FromArgb((int)24, (int)169, (int)226));
+            SolidBrush fillBrush = new SolidBrush(Color.FromArgb(24, 169, 226));
             g.FillRectangle(fillBrush, e.ClipRectangle);
             
 
@@ -323,7 +323,7 @@ namespace GeneticAlgorithmSimulation
             {
                 // Draw a line for each item
                 Route best = network.FindBestRoute();
-                int fsDist = (int)best.MeasureDistance(network.iDistances, network.iMaxTrip);            // Total Distance
+                int fsDist = best.MeasureDistance(network.iDistances, network.iMaxTrip);            // Total Distance
                 int fsCount = (int)(DateTime.Now.Ticks % fsDist);
                 int fsSpeed = 40;
 
@@ -332,13 +332,13 @@ namespace GeneticAlgorithmSimulation
                 for (int i = 0; i < best.contents.Length + 2; ++i)
                 {
                     // Draw the line
-                    City c1 = (City)network.cities[(int)best.contents[(i + 0) % best.contents.Length]];
-                    City c2 = (City)network.cities[(int)best.contents[(i + 1) % best.contents.Length]];
+                    City c1 = network.cities[best.contents[(i + 0) % best.contents.Length]];
+                    City c2 = network.cities[best.contents[(i + 1) % best.contents.Length]];
                     int dist = (int)Math.Sqrt((Math.Pow(c1.x - c2.x, 2) + Math.Pow((c1.y - c2.y), 2)));
                     Pen p = new Pen(Color.Black);
                     p.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDotDot;
                     p.Width = 4;
-                    g.DrawLine(p, (int)c1.x, (int)c1.y, (int)c2.x, (int)c2.y);
+                    g.DrawLine(p, c1.x, c1.y, c2.x, c2.y);
                     p.Dispose();
                     if (dist < fsCount)
                     {
@@ -351,9 +351,9 @@ namespace GeneticAlgorithmSimulation
             foreach (City c in network.cities)
             {
                 // The 16 px circle is offset by 8 so it is centred on the city point.
-                g.FillEllipse(Brushes.Green, (int)(c.x - 8), (int)(c.y - 8), 16, 16);
+                g.FillEllipse(Brushes.Green, c.x - 8, c.y - 8, 16, 16);
                 Pen pen = new Pen(Brushes.White, 2);
-                g.DrawEllipse(pen, (int)(c.x - 8), (int)(c.y - 8), 16, 16);
+                g.DrawEllipse(pen, c.x - 8, c.y - 8, 16, 16);
                 pen.Dispose();
             }
             ctFont.Dispose();
@@ -583,7 +583,7 @@ namespace GeneticAlgorithmSimulation
                     // cities.Count entries.
                     for (int i = 0; i < network.cities.Count; ++i)
                     {
-                        cityList = cityList + (int)r.contents[i]
+                        cityList = cityList + r.contents[i]
                                         + (i == network.cities.Count - 1 ? "" : ",");
                     }
                     // Add the route
@@ -624,7 +624,7 @@ namespace GeneticAlgorithmSimulation
                         double dAverage = 0;
                         for (int i = 0; i < network.lstEntities.Count; i++)
                         {
-                            dAverage = dAverage + ((Route)network.lstEntities[i]).dFitness;
+                            dAverage = dAverage + network.lstEntities[i].dFitness;
                         }
                         // The sum covers every entity's dFitness, so this is the population mean.
                         dAverage /= network.lstEntities.Count;
