@@ -416,12 +416,9 @@ namespace GeneticAlgorithmSimulation
                     else
                     {
                         // Create a new city, because we did not click on an old one
-                        int x = iMouseX;
-                        int y = iMouseY;
-
                         // Initialize must follow AddCity so the population is rebuilt for the new
                         // city count.
-                        network.AddCity(x, y);
+                        network.AddCity(iMouseX, iMouseY);
                         network.Initialize();
                     }
 
